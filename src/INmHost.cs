@@ -1,0 +1,5 @@
+namespace DeepL.NativeMessagingHost;
+
+public interface INmHost
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.NativeMessagingHost;
+
+internal sealed class NmHost : INmHost
+{
+}

@@ -1,0 +1,4 @@
+using DeepL.NativeMessagingHost.DI;
+
+using var containerFactory = new ContainerFactory();
+_ = containerFactory.CreateNmHost();
